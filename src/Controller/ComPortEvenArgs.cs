@@ -1,0 +1,9 @@
+using System;
+
+namespace ActinometryApp.Controller
+{
+    public class ComPortEvenArgs : EventArgs
+    {
+        public byte[] Packet { get; set; }
+    }
+}

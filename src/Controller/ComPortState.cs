@@ -1,0 +1,7 @@
+public enum ComPortState
+{
+    Open,
+    Close,
+    NotAccess,
+    Sent
+}

@@ -1,0 +1,7 @@
+namespace ActinometryApp.View
+{
+    public interface ICommand
+    {
+        void Execute();
+    }
+}
