@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Drawing;
 using ActinometryApp.View;
-using ActinometryApp.Presenter;
 using ActinometryApp.Model;
-using ActinometryApp.Model.Sensors;
 
 namespace ActinometryApp
 {
