@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Timers;
 
 namespace ActinometryApp.Controller
@@ -48,6 +50,11 @@ namespace ActinometryApp.Controller
             try
             {
                 serialPort.Open();
+                if (Type.GetType("Mono.Runtime") != null)
+                {//Mono не вызывает событие DataReceived, поэтому принятые байты забираются отдельным циклом
+                    SerialPort port = serialPort;
+                    Task.Factory.StartNew(() => ReadWhileOpen(port), TaskCreationOptions.LongRunning);
+                }
                 ComState = ComPortState.Open;
                 return ComPortState.Open;
             }
@@ -120,6 +127,18 @@ namespace ActinometryApp.Controller
                         }
                     }
                 }
+            }
+        }
+
+        private void ReadWhileOpen(SerialPort port)
+        {
+            while (port.IsOpen)
+            {
+                if (port.BytesToRead > 0)
+                {
+                    SerialPort_DataReceived(port, null);
+                }
+                Thread.Sleep(10);
             }
         }
 
