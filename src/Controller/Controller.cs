@@ -44,7 +44,7 @@ namespace ActinometryApp.Controller
 
         private void TimerSensor0_Elapsed(object sender, ElapsedEventArgs e)
         {
-            if(!(transmitter is SenderByPeriodic))
+            if(!(transmitter is SenderByRequest))
             {
                 if(comPort.ComState != ComPortState.Close)
                 {

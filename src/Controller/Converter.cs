@@ -56,7 +56,7 @@ namespace ActinometryApp.Controller
         private int GetAngleY()
         {
             var signAngleY = _data[18] == 0x2B ? 1 : -1;
-            var absAngleY = (_data[19] & 0x0F) * 100 + (_data[20] & 0x0F) ;
+            var absAngleY = (_data[19] & 0x0F) * 10 + (_data[20] & 0x0F) ;
 
             return signAngleY * absAngleY;
         }

@@ -102,7 +102,7 @@ namespace ActinometryApp.Tests
         }
 
         [Fact]
-        public void AnswerFromSensor0IsShownInPeriodicMode()
+        public void AnswerFromSensor0IsShownInPeriodicModeUntilItFallsSilent()
         {
             using (Session session = new Session())
             {
@@ -114,6 +114,9 @@ namespace ActinometryApp.Tests
                 session.View.WaitFor("DeviceSensorDisable");
                 Assert.Equal("SetDataFromDeviceWithPeriodicMode 0b0001|Обрыв термопары|+0123.4|+21.5|+03| -04|+001.50",
                     session.View.WaitFor("SetDataFromDeviceWithPeriodicMode"));
+
+                session.View.WaitFor("DeviceSensorsEnable", 3000);
+                session.ExpectRequestsToEverything();
             }
         }
 

@@ -41,7 +41,7 @@ namespace ActinometryApp.Tests
             Converter converter = new Converter();
             ActinometerSensor sensor = new ActinometerSensor();
 
-            int id = converter.GetId(Answer(4, 0x3B, 0x32, "+01234-125-07+05-01050"));
+            int id = converter.GetId(Answer(4, 0x3B, 0x32, "+01234-125-07-12-01050"));
             converter.Parse(sensor);
             converter.ExtendedParse(sensor);
 
@@ -52,7 +52,7 @@ namespace ActinometryApp.Tests
             Assert.Equal(123.4, sensor.Energy, 3);
             Assert.Equal(-12.5, sensor.Temperature, 3);
             Assert.Equal(-7, sensor.AngleX);
-            Assert.Equal(5, sensor.AngleY);
+            Assert.Equal(-12, sensor.AngleY);
             Assert.Equal("-010.50", sensor.Coefficient);
         }
 
