@@ -2234,6 +2234,7 @@ namespace ActinometryApp
             this.callHelpToolStripMenuItem.Name = "callHelpToolStripMenuItem";
             this.callHelpToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.callHelpToolStripMenuItem.Text = "Вызов справки";
+            this.callHelpToolStripMenuItem.Click += new System.EventHandler(this.callHelpToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -2245,6 +2246,7 @@ namespace ActinometryApp
             this.aboutProgramToolStripMenuItem.Name = "aboutProgramToolStripMenuItem";
             this.aboutProgramToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.aboutProgramToolStripMenuItem.Text = "О программе";
+            this.aboutProgramToolStripMenuItem.Click += new System.EventHandler(this.aboutProgramToolStripMenuItem_Click);
             // 
             // Form1
             // 

@@ -270,6 +270,24 @@ namespace ActinometryApp
             labelCommand.Font = new Font(labelCommand.Font, FontStyle.Regular);
         }
 
+        private void callHelpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("Выберите COM-порт и его скорость.\n" +
+                            "Датчик 0 сам присылает показания каждые 2 с, датчики 1–9 отвечают на запрос.\n" +
+                            "Выберите команду строки (опрос, запись, [Q], [°], сброс) и нажмите её кнопку.\n" +
+                            "Коэффициент K указывается в виде +000.00.\n" +
+                            "Двойной щелчок по заголовку \"Команда\" опрашивает все датчики.\n" +
+                            "Жёлтым отмечено значение, которое отличается от значения датчика.\n" +
+                            "При наведении мыши на состояние показывается его значение.",
+                            "Вызов справки", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void aboutProgramToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this.Text + "\nВерсия " + Application.ProductVersion + "\n" + labelFooter.Text,
+                            "О программе", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
             _controller.Close();
