@@ -70,7 +70,7 @@ namespace ActinometryApp.Tests
     public class LineCollection { }
 
     [Collection("Line")]
-    public class ControllerOpenTests
+    public class ControllerTests
     {
         [Fact]
         public void PtyEndOpensAndMissingPortDoesNot()
