@@ -27,8 +27,7 @@ namespace ActinometryApp.Tests
         [Fact]
         public void RequestFramePassesCrcCheckUntilAByteChanges()
         {
-            byte[] request = { 0x55, 0x20, 0x3F, 0x33, (byte)Command.ExtendedData, 0, 0, 0x0D };
-            Crc.CRC(ref request, 2, 4);
+            byte[] request = Session.Request(3);
 
             Assert.True(Crc.CheckCrc(request));
             request[3] = 0x34;
