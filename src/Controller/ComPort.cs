@@ -105,6 +105,7 @@ namespace ActinometryApp.Controller
                 serialPort.Read(buf, 0, bytesToRead);
 
                 buffer.AddRange(buf);
+                buffer.RemoveRange(0, Math.Max(buffer.IndexOf(firstByte), 0)); //байты до стартового байта - остаток или помеха
 
                 if (IsBufContainsLastByte(out indexLastByte))
                 {

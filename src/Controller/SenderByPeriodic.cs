@@ -12,7 +12,7 @@ namespace ActinometryApp.Controller
         public int Delay { get; private set; }
 
         private System.Timers.Timer timer;
-        private bool enable;
+        private volatile bool enable;
         private int timeToDisable;
 
         public SenderByPeriodic(ComPort comPort)

@@ -200,7 +200,7 @@ namespace ActinometryApp.Tests
         }
 
         [Fact]
-        public void AnswerInTwoPiecesIsReadAndOneWithWrongCrcIsDropped()
+        public void AnswerInTwoPiecesOrAfterNoiseIsReadAndOneWithWrongCrcIsDropped()
         {
             byte[] answer = ProtocolTests.Answer(7, 0x3A, 0x30, "+00010+200+00+00+00100");
             session.Line.Write(answer.Take(12).ToArray());
@@ -214,6 +214,11 @@ namespace ActinometryApp.Tests
             Thread.Sleep(100);
             session.Line.Write(ProtocolTests.Answer(8, 0x3A, 0x30, "+00010+200+00+00+00100"));
             Assert.StartsWith("SetExtendedDataFromDevice 8|", session.View.WaitFor("SetExtendedDataFromDevice"));
+
+            session.Line.Write(new byte[] { 0x0D });
+            Thread.Sleep(100);
+            session.Line.Write(ProtocolTests.Answer(9, 0x3A, 0x30, "+00010+200+00+00+00100"));
+            Assert.StartsWith("SetExtendedDataFromDevice 9|", session.View.WaitFor("SetExtendedDataFromDevice"));
         }
     }
 }
