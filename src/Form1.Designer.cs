@@ -1869,7 +1869,7 @@ namespace ActinometryApp
             this.labelState9.Size = new System.Drawing.Size(80, 46);
             this.labelState9.TabIndex = 28;
             this.labelState9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelState9.MouseEnter += new System.EventHandler(this.labelState9_Enter);
+            this.labelState9.MouseEnter += new System.EventHandler(this.labelState9_MouseEnter);
             // 
             // labelState8
             // 
@@ -1882,7 +1882,7 @@ namespace ActinometryApp
             this.labelState8.Size = new System.Drawing.Size(80, 41);
             this.labelState8.TabIndex = 27;
             this.labelState8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelState8.MouseEnter += new System.EventHandler(this.labelState8_Enter);
+            this.labelState8.MouseEnter += new System.EventHandler(this.labelState8_MouseEnter);
             // 
             // labelState7
             // 
@@ -1895,7 +1895,7 @@ namespace ActinometryApp
             this.labelState7.Size = new System.Drawing.Size(80, 41);
             this.labelState7.TabIndex = 26;
             this.labelState7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelState7.MouseEnter += new System.EventHandler(this.labelState7_Enter);
+            this.labelState7.MouseEnter += new System.EventHandler(this.labelState7_MouseEnter);
             // 
             // labelState6
             // 
@@ -1908,7 +1908,7 @@ namespace ActinometryApp
             this.labelState6.Size = new System.Drawing.Size(80, 41);
             this.labelState6.TabIndex = 25;
             this.labelState6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelState6.MouseEnter += new System.EventHandler(this.labelState6_Enter);
+            this.labelState6.MouseEnter += new System.EventHandler(this.labelState6_MouseEnter);
             // 
             // labelState5
             // 
@@ -1921,7 +1921,7 @@ namespace ActinometryApp
             this.labelState5.Size = new System.Drawing.Size(80, 41);
             this.labelState5.TabIndex = 24;
             this.labelState5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelState5.MouseEnter += new System.EventHandler(this.labelState5_Enter);
+            this.labelState5.MouseEnter += new System.EventHandler(this.labelState5_MouseEnter);
             // 
             // labelState4
             // 

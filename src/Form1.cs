@@ -444,27 +444,27 @@ namespace ActinometryApp
             toolTip.SetToolTip(labelState4, mainWindowItems[4].StateTip);
         }
 
-        private void labelState5_Enter(object sender, EventArgs e)
+        private void labelState5_MouseEnter(object sender, EventArgs e)
         {
             toolTip.SetToolTip(labelState5, mainWindowItems[5].StateTip);
         }
 
-        private void labelState6_Enter(object sender, EventArgs e)
+        private void labelState6_MouseEnter(object sender, EventArgs e)
         {
             toolTip.SetToolTip(labelState6, mainWindowItems[6].StateTip);
         }
 
-        private void labelState7_Enter(object sender, EventArgs e)
+        private void labelState7_MouseEnter(object sender, EventArgs e)
         {
             toolTip.SetToolTip(labelState7, mainWindowItems[7].StateTip);
         }
 
-        private void labelState8_Enter(object sender, EventArgs e)
+        private void labelState8_MouseEnter(object sender, EventArgs e)
         {
             toolTip.SetToolTip(labelState8, mainWindowItems[8].StateTip);
         }
 
-        private void labelState9_Enter(object sender, EventArgs e)
+        private void labelState9_MouseEnter(object sender, EventArgs e)
         {
             toolTip.SetToolTip(labelState9, mainWindowItems[9].StateTip);
         }
