@@ -153,7 +153,6 @@ namespace ActinometryApp
         /// </summary>
         private void comboBoxComPortName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox comboBoxComPortName = (ComboBox)sender;
             string comPortSpeed = comboBoxComPortSpeed.Text;
             string comPortName = comboBoxComPortName.Text;
 
@@ -164,7 +163,6 @@ namespace ActinometryApp
 
         private void comboBoxComPortSpeed_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox comboBox = (ComboBox)sender;
             string comPortSpeed = comboBoxComPortSpeed.Text;
 
             _controller.SetComPortSpeed(comPortSpeed);

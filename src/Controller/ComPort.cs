@@ -114,8 +114,7 @@ namespace ActinometryApp.Controller
                         if (indexLastByte > indexFirstByte)
                         {
 
-                            byte[] data = new byte[(indexLastByte - indexFirstByte) + 1];
-                            data = buffer.GetRange(indexFirstByte, data.Length).ToArray();
+                            byte[] data = buffer.GetRange(indexFirstByte, (indexLastByte - indexFirstByte) + 1).ToArray();
                             buffer.Clear();
 
                             if (Crc.CheckCrc(data))
@@ -190,7 +189,7 @@ namespace ActinometryApp.Controller
             catch (InvalidOperationException)
             {
                 serialPort.Dispose();
-                serialPort = new SerialPort(ComPortName, System.Int32.Parse(ComPortSpeed));
+                serialPort = new SerialPort(ComPortName, int.Parse(ComPortSpeed));
                 serialPort.DataReceived += SerialPort_DataReceived;
                 return Open();
             }

@@ -31,8 +31,6 @@ namespace ActinometryApp.Controller
             listOfActinometerSensor.Add(new ActinometerSensor());
             listOfActinometerSensor.Add(new ActinometerSensor());
 
-            new Converter();
-
             timerSensor0.AutoReset = false;
             timerSensor0.Elapsed += TimerSensor0_Elapsed;
         }
