@@ -82,15 +82,15 @@ namespace ActinometryApp.Controller
             switch (deviceName)
             {
                 case "Актинометр":
-                    return 0x3A;
+                    return (byte)DeviceEnum.Actinometer;
                 case "Балансомер":
-                    return 0x3B;
+                    return (byte)DeviceEnum.Balancomer;
                 case "Пиранометр":
-                    return 0x3D;
+                    return (byte)DeviceEnum.Piranometer;
                 case "-----":
-                    return 0x3C;
+                    return (byte)DeviceEnum.Default;
                 default:
-                    return 0x3C;
+                    return (byte)DeviceEnum.Default;
             }
         }
 
@@ -99,11 +99,11 @@ namespace ActinometryApp.Controller
             switch (speed)
             {
                 case "1200":
-                    return 0x30;
+                    return (byte)ComPortSpeedEnum.ComPortSpeed1200;
                 case "9600":
-                    return 0x31;
+                    return (byte)ComPortSpeedEnum.ComPortSpeed9600;
                 default:
-                    return 0x31;
+                    return (byte)ComPortSpeedEnum.ComPortSpeed9600;
             }
         }
 

@@ -31,15 +31,15 @@ namespace ActinometryApp.View
             switch (deviceName)
             {
                 case "Актинометр":
-                    return 0x3A;
+                    return (byte)DeviceEnum.Actinometer;
                 case "Балансомер":
-                    return 0x3B;
+                    return (byte)DeviceEnum.Balancomer;
                 case "Пиранометр":
-                    return 0x3D;
+                    return (byte)DeviceEnum.Piranometer;
                 case "-----":
-                    return 0x3C;
+                    return (byte)DeviceEnum.Default;
                 default:
-                    return 0x3C;
+                    return (byte)DeviceEnum.Default;
             }
         }
 
@@ -47,11 +47,11 @@ namespace ActinometryApp.View
         {
             switch(device)
             {
-                case 0x3A:
+                case (byte)DeviceEnum.Actinometer:
                     return "Актинометр";
-                case 0x3B:
+                case (byte)DeviceEnum.Balancomer:
                     return "Балансомер";
-                case 0x3D:
+                case (byte)DeviceEnum.Piranometer:
                     return "Пиранометр";
                 default:
                     return "-----";
@@ -62,11 +62,11 @@ namespace ActinometryApp.View
         {
             switch (device)
             {
-                case 0x3A:
+                case (byte)DeviceEnum.Actinometer:
                     return 1; 
-                case 0x3B:
+                case (byte)DeviceEnum.Balancomer:
                     return 2; 
-                case 0x3D:
+                case (byte)DeviceEnum.Piranometer:
                     return 3; 
                 default:
                     return 0;
@@ -78,11 +78,11 @@ namespace ActinometryApp.View
             switch (speed)
             {
                 case "1200":
-                    return 0x30;
+                    return (byte)ComPortSpeedEnum.ComPortSpeed1200;
                 case "9600":
-                    return 0x31;
+                    return (byte)ComPortSpeedEnum.ComPortSpeed9600;
                 default:
-                    return 0x31;
+                    return (byte)ComPortSpeedEnum.ComPortSpeed9600;
             }
         }
 
@@ -104,15 +104,15 @@ namespace ActinometryApp.View
             switch (command)
             {
                 case "опрос":
-                    return 0x31;
+                    return (byte)CommandEnum.RequestData;
                 case "запись":
-                    return 0x40;
+                    return (byte)CommandEnum.Write;
                 case "[Q]":
-                    return 0x3C;
+                    return (byte)CommandEnum.ZeroColibration;
                 case "[°]":
-                    return 0x3D;
+                    return (byte)CommandEnum.AngleZeroColibration;
                 default:
-                    return 0x3E;
+                    return (byte)CommandEnum.DataInput;
             }
         }
     }
