@@ -55,30 +55,30 @@ namespace ActinometryApp.Model
 
         public string[] GetStateInStringFormat()
         {
-            StringBuilder stateInString1 = new StringBuilder();
-            StringBuilder stateInString2 = new StringBuilder();
+            StringBuilder stateText = new StringBuilder();
+            StringBuilder stateCode = new StringBuilder();
 
             switch (State)
             {
                 case (byte)DeviceState.Normal:
-                    stateInString1.Append("Нормальная работа");
-                    stateInString2.Append("0b0000");
+                    stateText.Append("Нормальная работа");
+                    stateCode.Append("0b0000");
                     break;
                 case (byte)DeviceState.BreakTermocouple:
-                    stateInString1.Append("Обрыв термопары");
-                    stateInString2.Append("0b0001");
+                    stateText.Append("Обрыв термопары");
+                    stateCode.Append("0b0001");
                     break;
                 case (byte)DeviceState.NoHorizont:
-                    stateInString1.Append("Отсутствует горизонт");
-                    stateInString2.Append("0b0010");
+                    stateText.Append("Отсутствует горизонт");
+                    stateCode.Append("0b0010");
                     break;
                 case (byte)DeviceState.Overshoot:
-                    stateInString1.Append("Выход за пределы измерения");
-                    stateInString2.Append("0b0100");
+                    stateText.Append("Выход за пределы измерения");
+                    stateCode.Append("0b0100");
                     break;
             }
 
-            return new string[2] {stateInString2.ToString(), stateInString1.ToString()};
+            return new string[2] {stateCode.ToString(), stateText.ToString()};
         }
     }
 }
