@@ -115,7 +115,7 @@ namespace ActinometryApp.Controller
                         {
 
                             byte[] data = buffer.GetRange(indexFirstByte, (indexLastByte - indexFirstByte) + 1).ToArray();
-                            buffer.Clear();
+                            buffer.RemoveRange(0, indexLastByte + 1); //начало следующего пакета остаётся в буфере
 
                             if (Crc.CheckCrc(data))
                             {

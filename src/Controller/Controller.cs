@@ -44,7 +44,7 @@ namespace ActinometryApp.Controller
         {
             if(!(transmitter is SenderByRequest))
             {
-                if(comPort.ComState != ComPortState.Close)
+                if(comPort.ComState != ComPortState.Close && comPort.ComState != ComPortState.NotAccess)
                 {
                     transmitter = new SenderByRequest(comPort);
                     _mainView.DeviceSensorsEnable();
@@ -351,15 +351,16 @@ namespace ActinometryApp.Controller
             {
                 if (comPort != null)
                 {
-                    if (transmitter is SenderByPeriodic)
+                    ISender requestSender = transmitter;
+                    if (!(requestSender is SenderByRequest))
                         return;
                     
-                    for (int i = 1; i <= 9; i++)
+                    for (int i = 1; i <= 9 && transmitter == requestSender; i++)
                     {
                         System.Console.WriteLine("Send: " + System.DateTime.Now.ToString("hh:mm:ss:fff"));
                         RequestExtendedData(i);
                         _mainView.HighLightRow(i);
-                        await Task.Delay(transmitter.Delay);
+                        await Task.Delay(requestSender.Delay);
                         _mainView.ResetHighLightRow(i);
                     }
                 }

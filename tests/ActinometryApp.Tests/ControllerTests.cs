@@ -84,6 +84,7 @@ namespace ActinometryApp.Tests
             {
                 session.Controller.SetComPort(session.Line.ProgramEnd + "-missing", "9600");
                 session.View.WaitFor("ComPortNotAccess", 0);
+                Assert.ThrowsAny<Xunit.Sdk.XunitException>(() => session.View.WaitFor("DeviceSensorsEnable", 3000));
             }
         }
 
@@ -126,6 +127,8 @@ namespace ActinometryApp.Tests
             using (Session session = new Session())
             {
                 session.Open();
+                session.View.WaitFor("DeviceSensorsEnable", 4000);
+                Assert.Equal(Session.Request(1), session.Line.ReadFrame());
                 session.Controller.SetComPortSpeed("1200");
                 session.View.WaitFor("ComPortAccess");
 
@@ -137,6 +140,7 @@ namespace ActinometryApp.Tests
                 {
                     session.Line.ReadFrame();
                 }
+                Assert.ThrowsAny<Xunit.Sdk.XunitException>(() => session.View.WaitFor("ComPortNotAccess", 0));
             }
         }
     }
@@ -200,7 +204,7 @@ namespace ActinometryApp.Tests
         }
 
         [Fact]
-        public void AnswerInTwoPiecesOrAfterNoiseIsReadAndOneWithWrongCrcIsDropped()
+        public void AnswerInTwoPiecesOrAfterNoiseOrAnotherIsReadAndOneWithWrongCrcIsDropped()
         {
             byte[] answer = ProtocolTests.Answer(7, 0x3A, 0x30, "+00010+200+00+00+00100");
             session.Line.Write(answer.Take(12).ToArray());
@@ -219,6 +223,13 @@ namespace ActinometryApp.Tests
             Thread.Sleep(100);
             session.Line.Write(ProtocolTests.Answer(9, 0x3A, 0x30, "+00010+200+00+00+00100"));
             Assert.StartsWith("SetExtendedDataFromDevice 9|", session.View.WaitFor("SetExtendedDataFromDevice"));
+
+            byte[] next = ProtocolTests.Answer(6, 0x3A, 0x30, "+00010+200+00+00+00100");
+            session.Line.Write(answer.Concat(next.Take(12)).ToArray());
+            Thread.Sleep(100);
+            session.Line.Write(next.Skip(12).ToArray());
+            Assert.StartsWith("SetExtendedDataFromDevice 7|", session.View.WaitFor("SetExtendedDataFromDevice"));
+            Assert.StartsWith("SetExtendedDataFromDevice 6|", session.View.WaitFor("SetExtendedDataFromDevice"));
         }
     }
 }
