@@ -28,7 +28,7 @@ namespace ActinometryApp.View
             }
             set
             {
-                value = _id;
+                _id = value;
             }
         }
 
@@ -116,7 +116,7 @@ namespace ActinometryApp.View
             }
             set
             {
-                value = _speed;
+                _speed = value;
             }
         }
 
@@ -127,7 +127,7 @@ namespace ActinometryApp.View
             }
             set
             {
-                value = _command;
+                _command = value;
             }
         }
 
