@@ -35,12 +35,12 @@ namespace ActinometryApp.Model
 
         public string GetEnergyInStringFormat()
         {
-            return Energy.ToString(String.Format("+0000.0; -0000.0;", culture));
+            return Energy.ToString("+0000.0; -0000.0;", culture);
         }
 
         public string GetTemperatureInStringFormat()
         {
-            return Temperature.ToString(String.Format("+00.0; -00.0; ", culture));
+            return Temperature.ToString("+00.0; -00.0; ", culture);
         }
 
         public string GetAngleXInStringFormat()

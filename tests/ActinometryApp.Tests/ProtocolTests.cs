@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text;
 using ActinometryApp.Controller;
 using ActinometryApp.Model;
@@ -53,6 +54,18 @@ namespace ActinometryApp.Tests
             Assert.Equal(-7, sensor.AngleX);
             Assert.Equal(-12, sensor.AngleY);
             Assert.Equal("-010.50", sensor.Coefficient);
+
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("ru-RU");
+            try
+            {
+                Assert.Equal("+0123.4", sensor.GetEnergyInStringFormat());
+                Assert.Equal(" -12.5", sensor.GetTemperatureInStringFormat());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
